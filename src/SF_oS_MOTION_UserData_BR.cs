@@ -90,15 +90,15 @@ public class SF_oS_MOTION_UserData_BR
 
     public ushort diagBasic;
 
-    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Advanced;
+    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Advanced = new SF_oS_PROFILE_BasicStatCtrl();
 
-    public SF_oS_PROFILE_BasicOnlyStat SF_oS_PROFILE_BasicOnlyS_1;
+    public SF_oS_PROFILE_BasicOnlyStat SF_oS_PROFILE_BasicOnlyS_1 = new SF_oS_PROFILE_BasicOnlyStat();
 
-    public SF_oS_PROFILE_BasicOnlyStat SF_oS_PROFILE_Encoder;
+    public SF_oS_PROFILE_BasicOnlyStat SF_oS_PROFILE_Encoder = new SF_oS_PROFILE_BasicOnlyStat();
 
-    public SF_oS_PROFILE_IN_4Byte SF_oS_PROFILE_IN_4Byte_1;
+    public SF_oS_PROFILE_IN_4Byte SF_oS_PROFILE_IN_4Byte_1 = new SF_oS_PROFILE_IN_4Byte();
 
-    public SF_oS_PROFILE_BasicReadIO SF_oS_PROFILE_ReadAdvControl;
+    public SF_oS_PROFILE_BasicReadIO SF_oS_PROFILE_ReadAdvControl = new SF_oS_PROFILE_BasicReadIO();
 
     public void __coldstart()
     {

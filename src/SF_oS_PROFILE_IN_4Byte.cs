@@ -1,0 +1,53 @@
+public class SF_oS_PROFILE_IN_4Byte
+{
+    public static bool __CONST_BOOL_0 = false;
+
+    public static byte __CONST_BYTE_0 = (byte)0;
+
+    public static int __CONST_DINT_0 = 0;
+
+    public static short __CONST_INT_NEG1 = -1;
+
+    public static ushort __CONST_WORD_0 = (ushort)0;
+
+    public static ushort __CONST_WORD_32768 = (ushort)32768;
+
+    public static ushort __CONST_WORD_49153 = (ushort)49153;
+
+    public bool Activate;
+
+    public byte S_ProfileID;
+
+    public short S_InstanceID;
+
+    public byte S_FunctionSetID;
+
+    public bool Ready;
+
+    public bool Error;
+
+    public ushort DiagCode;
+
+    public int S_VendorIN_4Byte;
+
+    public void __coldstart()
+    {
+        Activate = __CONST_BOOL_0;
+        DiagCode = __CONST_WORD_0;
+        Error = __CONST_BOOL_0;
+        Ready = __CONST_BOOL_0;
+        S_FunctionSetID = __CONST_BYTE_0;
+        S_InstanceID = __CONST_INT_NEG1;
+        S_ProfileID = __CONST_BYTE_0;
+        S_VendorIN_4Byte = __CONST_DINT_0;
+    }
+
+    public void __SF_oS_PROFILE_IN_4Byte()
+    {
+        bool known = SafeDevice.Inputs4Byte.TryGetValue((S_ProfileID, S_InstanceID, S_FunctionSetID), out int input);
+        Ready = Activate;
+        Error = Activate & !known;
+        DiagCode = ACTF.__ACTF(Activate, ACTF.__ACTF(Error, __CONST_WORD_49153, __CONST_WORD_32768), __CONST_WORD_0);
+        S_VendorIN_4Byte = Ready & !Error ? input : __CONST_DINT_0;
+    }
+}
